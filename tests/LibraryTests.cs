@@ -4,10 +4,10 @@ using Xunit;
 
 namespace CylaTia.Tests
 {
-	/// <summary>One test for each job of the library: J1 Configuration, J2 Variant, J3 the enum codes.</summary>
+	/// <summary>Tests of the library's Configuration, Variant and enum codes.</summary>
 	public class LibraryTests
 	{
-		/// <summary>J1: a new Configuration holds only defaults, and the two modify flags are independent.</summary>
+		/// <summary>A new Configuration holds only defaults, and the two modify flags are independent.</summary>
 		[Fact]
 		public void NewConfigurationHoldsDefaultsAndModifyFlagsAreIndependent()
 		{
@@ -24,7 +24,7 @@ namespace CylaTia.Tests
 			Assert.False(configuration.ApproverCanModifyBookings);
 		}
 
-		/// <summary>J2: one Variant shared by two references shows the same value; a default reference Variant reads null.</summary>
+		/// <summary>One Variant shared by two references shows the same value; a default reference Variant reads null.</summary>
 		[Fact]
 		public void SharedVariantShowsValueSetThroughOtherReference()
 		{
@@ -35,7 +35,7 @@ namespace CylaTia.Tests
 			Assert.Null(new Variant<string>().Value);
 		}
 
-		/// <summary>J3: the posting codes keep their explicit numbers and the parameter types number from 0 in declaration order.</summary>
+		/// <summary>The posting codes keep their explicit numbers and the parameter types number from 0 in declaration order.</summary>
 		[Fact]
 		public void EnumCodesKeepTheirNumbers()
 		{
